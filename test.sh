@@ -3,8 +3,8 @@
 cd "$(dirname "$0")"
 url=http://127.0.0.1:8080/Default.aspx
 tmp=$(mktemp -d)
-./start.sh &
-trap 'kill $!; wait; rm -r "$tmp"' EXIT
+./start.sh & site=$!
+trap 'kill $site; wait; rm -r "$tmp"' EXIT
 for i in $(seq 90); do curl -sf -m 60 "$url" -o "$tmp/page" && break; sleep 2; done
 passed=0 failed=0
 check() { if "${@:2}"; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $1"; fi; }
