@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using AlravanMVP.General;
 using MVPClassLib.DataAccess;
 using System.Data.SqlTypes;
@@ -23,11 +22,9 @@ public partial class UI_UserControl_wuc_home_fast_movers : System.Web.UI.UserCon
 
     private void GetRandomProducts() 
     {
-        DataTable dt = new DataTable();
-        dt = ObjComm.GetRandomProducts();
         // The template evaluates "Product" and "ImagePath", so the returned table must contain
         // both columns or binding throws.
-        rptRandomProducts.DataSource = dt;
+        rptRandomProducts.DataSource = ObjComm.GetRandomProducts();
         rptRandomProducts.DataBind();
     }
 }
